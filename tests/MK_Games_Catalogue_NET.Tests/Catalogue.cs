@@ -1,0 +1,86 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using MK_Games_Catalogue_NET;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace MK_Games_Catalogue_NET.Tests
+{
+    /// <summary>
+    /// Runs Form1 as a user starts it: a new home folder, and a start folder holding default.sdf and
+    /// MK_AUTOUPDATE.exe.
+    /// </summary>
+    public sealed class Catalogue : IDisposable
+    {
+        public readonly string Home, Dir;
+        public Form1 Form;
+
+        public Catalogue()
+        {
+            // Mono reads HOME once a process: test.runsettings gives the tests a home of their own.
+            Home = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+            Assert.EndsWith("MK_Games_Catalogue_NET.Tests.home", Home);
+            if (Directory.Exists(Path.Combine(Home, "MKGamesCatalogue")))
+                Directory.Delete(Path.Combine(Home, "MKGamesCatalogue"), true);
+            Dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "mkgc-" + Guid.NewGuid().ToString("N"))).FullName;
+            foreach (string file in new[] { "default.sdf", "MK_AUTOUPDATE.exe" })
+                File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file), Path.Combine(Dir, file));
+            Environment.CurrentDirectory = Dir;
+        }
+
+        public Form1 Start()
+        {
+            Form?.Close();
+            Form = new Form1();
+            Form.Show();
+            Application.DoEvents();
+            return Form;
+        }
+
+        public T Get<T>(string name) where T : Control
+        {
+            return (T)Form.Controls.Find(name, true)[0];
+        }
+
+        public void Click(string button)
+        {
+            Get<Button>(button).PerformClick();
+            Application.DoEvents();
+        }
+
+        public void Type(string control, string text)
+        {
+            Control c = Get<Control>(control);
+            c.Focus();
+            c.Text = text;
+            Application.DoEvents();
+        }
+
+        public void Menu(params string[] path)
+        {
+            ToolStripItemCollection items = Get<MenuStrip>("menuStrip1").Items;
+            ToolStripMenuItem item = null;
+            foreach (string text in path)
+            {
+                foreach (ToolStripItem i in items)
+                    if (i.Text == text) item = (ToolStripMenuItem)i;
+                items = item.DropDownItems;
+            }
+            item.PerformClick();
+            Application.DoEvents();
+        }
+
+        public string Counter
+        {
+            get { return Get<TextBox>("textBox_recno").Text + " z " + Get<TextBox>("textBox_reccnt").Text; }
+        }
+
+        public void Dispose()
+        {
+            Form?.Close();
+            Form?.Dispose();
+        }
+    }
+}
