@@ -1810,8 +1810,8 @@ namespace MK_Games_Catalogue_NET
             // 
             // gra2MOdsBindingSource
             // 
-            this.gra2MOdsBindingSource.DataMember = "Gra2MOds";
             this.gra2MOdsBindingSource.DataSource = this.graBindingSource;
+            this.gra2MOdsBindingSource.DataMember = "Gra2MOds";
             // 
             // iDDataGridViewTextBoxColumn1
             // 
@@ -1866,8 +1866,8 @@ namespace MK_Games_Catalogue_NET
             // 
             // gra2DodBindingSource
             // 
-            this.gra2DodBindingSource.DataMember = "Gra2Dod";
             this.gra2DodBindingSource.DataSource = this.graBindingSource;
+            this.gra2DodBindingSource.DataMember = "Gra2Dod";
             // 
             // button_DelImg
             // 

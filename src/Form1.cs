@@ -140,6 +140,8 @@ namespace MK_Games_Catalogue_NET
             checkBox_Single.Checked = false;
             // EndEdit commits the new row at once, so it is counted by LiczRec.
             graBindingSource.AddNew();
+            // Mono's BindingSource.AddNew leaves the position where it was; the new row is the last.
+            graBindingSource.Position = graBindingSource.Count - 1;
             graBindingSource.EndEdit();
             LiczRec();
         }

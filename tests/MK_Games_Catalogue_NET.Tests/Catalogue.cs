@@ -50,12 +50,59 @@ namespace MK_Games_Catalogue_NET.Tests
             Application.DoEvents();
         }
 
+        /// <summary>
+        /// Types into a field and leaves it, which writes the value to the bound row.
+        /// </summary>
+        public void Tab(string page)
+        {
+            Get<TabControl>("tabControl_INFO").SelectedTab = Get<TabPage>(page);
+            Application.DoEvents();
+        }
+
         public void Type(string control, string text)
         {
             Control c = Get<Control>(control);
-            c.Focus();
             c.Text = text;
-            Application.DoEvents();
+            c.DataBindings[0].WriteValue();
+        }
+
+        public void Tick(string checkBox)
+        {
+            CheckBox c = Get<CheckBox>(checkBox);
+            c.Checked = true;
+            c.DataBindings[0].WriteValue();
+        }
+
+        public void AddGame(string title)
+        {
+            Click("button_New");
+            Type("textBox_Title", title);
+            Click("button_Save");
+        }
+
+        /// <summary>
+        /// Types a row into a grid on the tabs Mody (dataGridView2) or Dodatki (dataGridView1).
+        /// </summary>
+        public void AddRow(string grid, string column, string value)
+        {
+            // The row goes in through the grid's binding source, and made current, as the grid adds it; the grid is
+            // unhooked meanwhile, since Mono's DataGridView fails on rows added to its bound list.
+            DataGridView view = Get<DataGridView>(grid);
+            BindingSource rows = (BindingSource)view.DataSource;
+            view.DataSource = null;
+            ((System.Data.DataRowView)rows.AddNew())[column] = value;
+            rows.Position = rows.Count - 1;
+            rows.EndEdit();
+            view.DataSource = rows;
+        }
+
+        public string[] Rows(string grid, string column)
+        {
+            BindingSource rows = (BindingSource)Get<DataGridView>(grid).DataSource;
+            string[] values = new string[rows.Count];
+            for (int i = 0; i < rows.Count; i++)
+                values[i] = ((System.Data.DataRowView)rows[i])[column].ToString();
+            return values;
         }
 
         public void Menu(params string[] path)
