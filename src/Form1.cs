@@ -337,7 +337,48 @@ namespace MK_Games_Catalogue_NET
 
         private void bazeDanychToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-
+            OpenFileDialog ofd = new OpenFileDialog();
+            ofd.Filter = "Pliki tekstowe (*.txt)|*.txt";
+            if (ofd.ShowDialog(this) == DialogResult.OK)
+            {
+                // Reads what Export_DB_txt wrote. A game is written once its mods, add-ons or the next
+                // game begin, so they take the ID that the database gives it; the last line closes the file.
+                List<string> lines = new List<string>(File.ReadAllLines(ofd.FileName));
+                lines.Add("GRA");
+                System.Data.DataRow row = null;
+                int idmain = 0;
+                foreach (string line in lines)
+                {
+                    string[] pole = line.Split(new char[] { '\t' }, 2);
+                    if (line == "GRA" || line == "MOD" || line == "DODATEK")
+                    {
+                        if (row != null && row.RowState == System.Data.DataRowState.Detached)
+                        {
+                            this.defaultDataSet.Gra.Rows.Add(row);
+                            graTableAdapter.Update(this.defaultDataSet.Gra);
+                            this.graTableAdapter.Fill(this.defaultDataSet.Gra);
+                            idmain = (int)this.defaultDataSet.Gra.Compute("MAX(ID)", "");
+                        }
+                        row = (line == "GRA" ? this.defaultDataSet.Gra : line == "MOD" ? this.defaultDataSet.Mods : this.defaultDataSet.Dodatki).NewRow();
+                        if (line != "GRA")
+                        {
+                            row["IDMAIN"] = idmain;
+                            row.Table.Rows.Add(row);
+                        }
+                    }
+                    else if (pole.Length == 2 && pole[1].Length > 0 && pole[0] != "ID" && pole[0] != "IDMAIN")
+                    {
+                        row[pole[0]] = Export_DB_txt.Unescape(pole[1]);
+                    }
+                }
+                modsTableAdapter.Update(this.defaultDataSet.Mods);
+                dodatkiTableAdapter.Update(this.defaultDataSet.Dodatki);
+                this.graTableAdapter.Fill(this.defaultDataSet.Gra);
+                this.modsTableAdapter.Fill(this.defaultDataSet.Mods);
+                this.dodatkiTableAdapter.Fill(this.defaultDataSet.Dodatki);
+                graBindingSource.MoveFirst();
+                LiczRec();
+            }
         }
 
         private void button_LoadImg_Click(object sender, EventArgs e)

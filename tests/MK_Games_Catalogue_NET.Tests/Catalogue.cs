@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using MK_Games_Catalogue_NET;
 using Xunit;
@@ -117,6 +120,53 @@ namespace MK_Games_Catalogue_NET.Tests
             }
             item.PerformClick();
             Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Runs open, which shows a modal dialog, and answers the newest dialog once it shows.
+        /// </summary>
+        public static void Dialog(Action open, Action<Form> answer)
+        {
+            bool answered = false;
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += delegate
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                if (dialog != null && !answered)
+                {
+                    answered = true;
+                    timer.Stop();
+                    answer(dialog);
+                }
+            };
+            timer.Start();
+            open();
+            timer.Stop();
+            Assert.True(answered, "no dialog was shown");
+        }
+
+        public static void Press(Control form, string text)
+        {
+            form.Controls.OfType<Button>().First(b => b.Text == text).PerformClick();
+        }
+
+        /// <summary>
+        /// Picks a file in Mono's file dialog: its name box, then Open.
+        /// </summary>
+        public static void ChooseFile(Form dialog, string path)
+        {
+            dialog.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            Press(dialog, "Open");
+        }
+
+        /// <summary>
+        /// Picks a folder in Mono's folder dialog, then OK.
+        /// </summary>
+        public static void ChooseFolder(Form dialog, string path)
+        {
+            Control tree = dialog.Controls.OfType<TreeView>().First();
+            tree.GetType().GetProperty("SelectedPath").SetValue(tree, path);
+            Press(dialog, "OK");
         }
 
         public string Counter
