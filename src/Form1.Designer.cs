@@ -1904,6 +1904,7 @@ namespace MK_Games_Catalogue_NET
             this.pictureBox_Image.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.pictureBox_Image.TabIndex = 31;
             this.pictureBox_Image.TabStop = false;
+            this.pictureBox_Image.WaitOnLoad = true;
             // 
             // Form1
             // 

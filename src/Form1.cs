@@ -393,25 +393,30 @@ namespace MK_Games_Catalogue_NET
 	        {
                 // Indexes the table by binding position, so table order must match the binding
                 // order. Only the path is stored; the file is not copied.
-                this.defaultDataSet.Gra[graBindingSource.Position].PicPath = ofd.FileName;
+                int pos = graBindingSource.Position;
+                this.defaultDataSet.Gra[pos].PicPath = ofd.FileName;
                 graTableAdapter.Update(this.defaultDataSet.Gra);
                 modsTableAdapter.Update(this.defaultDataSet.Mods);
                 dodatkiTableAdapter.Update(this.defaultDataSet.Dodatki);
                 this.graTableAdapter.Fill(this.defaultDataSet.Gra);
                 this.modsTableAdapter.Fill(this.defaultDataSet.Mods);
                 this.dodatkiTableAdapter.Fill(this.defaultDataSet.Dodatki);
+                // The refill returns to the first record; the game whose cover changed is shown again.
+                graBindingSource.Position = pos;
 	        }
         }
 
         private void button_DelImg_Click(object sender, EventArgs e)
         {
-            this.defaultDataSet.Gra[graBindingSource.Position].PicPath = "";
+            int pos = graBindingSource.Position;
+            this.defaultDataSet.Gra[pos].PicPath = "";
             graTableAdapter.Update(this.defaultDataSet.Gra);
             modsTableAdapter.Update(this.defaultDataSet.Mods);
             dodatkiTableAdapter.Update(this.defaultDataSet.Dodatki);
             this.graTableAdapter.Fill(this.defaultDataSet.Gra);
             this.modsTableAdapter.Fill(this.defaultDataSet.Mods);
             this.dodatkiTableAdapter.Fill(this.defaultDataSet.Dodatki);
+            graBindingSource.Position = pos;
         }
 
         private void wyszukajToolStripMenuItem_Click(object sender, EventArgs e)

@@ -13,14 +13,20 @@ namespace MK_Games_Catalogue_NET.Tests
             {
                 app.Start();
                 app.AddGame("Pierwsza");
+                app.AddGame("Druga");
+                app.Click("button_Last");
                 string cover = Path.Combine(app.Dir, "okladka.jpg");
                 new System.Drawing.Bitmap(8, 8).Save(cover, System.Drawing.Imaging.ImageFormat.Jpeg);
                 Catalogue.Dialog(() => app.Click("button_LoadImg"), f => Catalogue.ChooseFile(f, cover));
                 Assert.Equal(cover, app.Get<PictureBox>("pictureBox_Image").ImageLocation);
                 app.Start();
+                Assert.Equal("", app.Get<PictureBox>("pictureBox_Image").ImageLocation ?? "");
+                app.Click("button_Last");
                 Assert.Equal(cover, app.Get<PictureBox>("pictureBox_Image").ImageLocation);
                 app.Click("button_DelImg");
+                Assert.Equal("", app.Get<PictureBox>("pictureBox_Image").ImageLocation ?? "");
                 app.Start();
+                app.Click("button_Last");
                 Assert.Equal("", app.Get<PictureBox>("pictureBox_Image").ImageLocation ?? "");
             }
         }
