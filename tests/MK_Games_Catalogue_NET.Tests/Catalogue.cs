@@ -1,10 +1,7 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
-using MK_Games_Catalogue_NET;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -22,24 +19,25 @@ namespace MK_Games_Catalogue_NET.Tests
 
         public Catalogue()
         {
-            // Mono reads HOME once a process: test.runsettings gives the tests a home of their own.
+            // Mono reads HOME once a process: test.runsettings gives the tests a home of their own,
+            // emptied here, since Mono's file dialogs keep the last folders there across runs.
             Home = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
             Assert.EndsWith("MK_Games_Catalogue_NET.Tests.home", Home);
-            if (Directory.Exists(Path.Combine(Home, "MKGamesCatalogue")))
-                Directory.Delete(Path.Combine(Home, "MKGamesCatalogue"), true);
+            if (Directory.Exists(Home))
+                Directory.Delete(Home, true);
+            Directory.CreateDirectory(Home);
             Dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "mkgc-" + Guid.NewGuid().ToString("N"))).FullName;
             foreach (string file in new[] { "default.sdf", "MK_AUTOUPDATE.exe" })
                 File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file), Path.Combine(Dir, file));
             Environment.CurrentDirectory = Dir;
         }
 
-        public Form1 Start()
+        public void Start()
         {
             Form?.Close();
             Form = new Form1();
             Form.Show();
             Application.DoEvents();
-            return Form;
         }
 
         public T Get<T>(string name) where T : Control
@@ -53,15 +51,15 @@ namespace MK_Games_Catalogue_NET.Tests
             Application.DoEvents();
         }
 
-        /// <summary>
-        /// Types into a field and leaves it, which writes the value to the bound row.
-        /// </summary>
         public void Tab(string page)
         {
             Get<TabControl>("tabControl_INFO").SelectedTab = Get<TabPage>(page);
             Application.DoEvents();
         }
 
+        /// <summary>
+        /// Types into a field and leaves it, which writes the value to the bound row.
+        /// </summary>
         public void Type(string control, string text)
         {
             Control c = Get<Control>(control);
