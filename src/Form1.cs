@@ -342,7 +342,8 @@ namespace MK_Games_Catalogue_NET
             if (ofd.ShowDialog(this) == DialogResult.OK)
             {
                 // Reads what Export_DB_txt wrote. A game is written once its mods, add-ons or the next
-                // game begin, so they take the ID that the database gives it; the last line closes the file.
+                // game begin, so they take the ID that the database gives it; the GRA added at the end
+                // writes the last game.
                 List<string> lines = new List<string>(File.ReadAllLines(ofd.FileName));
                 lines.Add("GRA");
                 System.Data.DataRow row = null;

@@ -30,8 +30,6 @@ namespace System.Data.SqlServerCe
             }
         }
 
-        public ConnectionState State { get { return Inner.State; } }
-
         public void Open() { Inner.Open(); }
 
         public void Close() { Inner.Close(); }
@@ -53,11 +51,12 @@ namespace System.Data.SqlServerCe
 
     public class SqlCeCommandBuilder
     {
-        SqliteCommandBuilder inner;
-
+        /// <summary>
+        /// Gives the adapter its INSERT, UPDATE and DELETE commands (the builder registers itself with it).
+        /// </summary>
         public SqlCeCommandBuilder(SqlCeDataAdapter adapter)
         {
-            inner = new SqliteCommandBuilder(adapter.Inner);
+            new SqliteCommandBuilder(adapter.Inner);
         }
     }
 }
