@@ -21,7 +21,16 @@ namespace MK_Games_Catalogue_NET.Tests
                 PrintDocument document = (PrintDocument)typeof(DrukujWiz).GetField("printDocument1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(print);
                 int pages = 0;
                 document.PrintPage += (s, e) => pages++;
-                Catalogue.Dialog(() => Catalogue.Press(print, "Podgląd wydruku"), f => f.Close());
+                Catalogue.Dialog(() => Catalogue.Press(print, "Podgląd wydruku"), f =>
+                {
+                    // The preview prints the document when it is first painted, which may come after the dialog shows.
+                    for (int i = 0; i < 200 && pages == 0; i++)
+                    {
+                        Application.DoEvents();
+                        System.Threading.Thread.Sleep(50);
+                    }
+                    f.Close();
+                });
                 Assert.True(pages > 1, pages + " page(s)");
                 Assert.Equal(80, next.GetValue(print));
             }
