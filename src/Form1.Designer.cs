@@ -81,10 +81,10 @@ namespace MK_Games_Catalogue_NET
             this.textBox_reccnt = new System.Windows.Forms.TextBox();
             this.tabControl_INFO = new System.Windows.Forms.TabControl();
             this.tabPage_MODY = new System.Windows.Forms.TabPage();
-            this.dataGridView2 = new System.Windows.Forms.DataGridView();
+            this.dataGridView2 = new MK_Games_Catalogue_NET.GridView();
             this.label2 = new System.Windows.Forms.Label();
             this.tabPage_Dodatki = new System.Windows.Forms.TabPage();
-            this.dataGridView1 = new System.Windows.Forms.DataGridView();
+            this.dataGridView1 = new MK_Games_Catalogue_NET.GridView();
             this.label1 = new System.Windows.Forms.Label();
             this.tabPage_Kody = new System.Windows.Forms.TabPage();
             this.label_K_Opis = new System.Windows.Forms.Label();

@@ -1,6 +1,8 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -82,28 +84,54 @@ namespace MK_Games_Catalogue_NET.Tests
         }
 
         /// <summary>
-        /// Types a row into a grid on the tabs Mody (dataGridView2) or Dodatki (dataGridView1).
+        /// Clicks a cell of a grid on the tabs Mody (dataGridView2) or Dodatki (dataGridView1), as the mouse does; row
+        /// -1 is the new-row line.
         /// </summary>
-        public void AddRow(string grid, string column, string value)
+        public DataGridView ClickCell(string grid, string column, int row)
         {
-            // The row goes in through the grid's binding source, and made current, as the grid adds it; the grid is
-            // unhooked meanwhile, since Mono's DataGridView fails on rows added to its bound list.
             DataGridView view = Get<DataGridView>(grid);
-            BindingSource rows = (BindingSource)view.DataSource;
-            view.DataSource = null;
-            ((System.Data.DataRowView)rows.AddNew())[column] = value;
-            rows.Position = rows.Count - 1;
-            rows.EndEdit();
-            view.DataSource = rows;
+            Get<TabControl>("tabControl_INFO").SelectedTab = (TabPage)view.Parent;
+            Application.DoEvents();
+            int index = view.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == column).Index;
+            Rectangle cell = view.GetCellDisplayRectangle(index, row < 0 ? view.NewRowIndex : row, false);
+            MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + 2, cell.Y + 2, 0);
+            Call(view, "OnMouseDown", click);
+            Call(view, "OnMouseUp", click);
+            return view;
         }
 
+        /// <summary>
+        /// Types into the current cell of a grid, then presses a key such as Enter or Tab.
+        /// </summary>
+        public static void TypeCell(DataGridView view, string text, Keys key)
+        {
+            view.BeginEdit(true);
+            view.EditingControl.Text = text;
+            Call(view, "ProcessDialogKey", key);
+            Application.DoEvents();
+        }
+
+        public void AddRow(string grid, string column, string value)
+        {
+            TypeCell(ClickCell(grid, column, -1), value, Keys.Enter);
+        }
+
+        /// <summary>
+        /// The values that a grid shows in a column, the new-row line left out.
+        /// </summary>
         public string[] Rows(string grid, string column)
         {
-            BindingSource rows = (BindingSource)Get<DataGridView>(grid).DataSource;
-            string[] values = new string[rows.Count];
-            for (int i = 0; i < rows.Count; i++)
-                values[i] = ((System.Data.DataRowView)rows[i])[column].ToString();
-            return values;
+            DataGridView view = Get<DataGridView>(grid);
+            Get<TabControl>("tabControl_INFO").SelectedTab = (TabPage)view.Parent;
+            Application.DoEvents();
+            int index = view.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == column).Index;
+            return view.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells[index].Value)).ToArray();
+        }
+
+        static void Call(Control control, string method, object argument)
+        {
+            control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { argument.GetType() }, null)
+                .Invoke(control, new[] { argument });
         }
 
         public void Menu(params string[] path)

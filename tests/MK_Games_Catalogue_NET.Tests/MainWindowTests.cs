@@ -67,6 +67,27 @@ namespace MK_Games_Catalogue_NET.Tests
                 app.Click("button_Last");
                 Assert.Equal(new[] { "mod 1", "mod 2" }, app.Rows("dataGridView2", "Nazwa"));
                 Assert.Equal(new[] { "dodatek 1" }, app.Rows("dataGridView1", "Nazwa"));
+                app.Click("button_Prev");
+                Assert.Empty(app.Rows("dataGridView2", "Nazwa"));
+            }
+        }
+
+        [Fact]
+        public void NewModRowKeepsWhatIsTypedInItsCellsAndAnUntouchedOneIsDropped()
+        {
+            using (Catalogue app = new Catalogue())
+            {
+                app.Start();
+                app.AddGame("A");
+                System.Windows.Forms.DataGridView mods = app.ClickCell("dataGridView2", "Nazwa", -1);
+                Catalogue.TypeCell(mods, "mod 1", System.Windows.Forms.Keys.Tab);
+                Catalogue.TypeCell(mods, "1.0", System.Windows.Forms.Keys.Enter);
+                app.ClickCell("dataGridView2", "Nazwa", -1);
+                app.ClickCell("dataGridView2", "Nazwa", 0);
+                app.Click("button_Save");
+                app.Start();
+                Assert.Equal(new[] { "mod 1" }, app.Rows("dataGridView2", "Nazwa"));
+                Assert.Equal(new[] { "1.0" }, app.Rows("dataGridView2", "Wersja_gry"));
             }
         }
 
