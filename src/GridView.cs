@@ -25,11 +25,6 @@ namespace MK_Games_Catalogue_NET
         // Set while the user moves the current cell, and whether it goes to the new-row line.
         bool moving, toNewRow;
 
-        BindingSource Source
-        {
-            get { return (BindingSource)DataSource; }
-        }
-
         /// <summary>
         /// The row that the grid has added to its list and that is not yet ended, or null.
         /// </summary>
@@ -37,7 +32,7 @@ namespace MK_Games_Catalogue_NET
         {
             get
             {
-                DataRowView row = Source.Count > 0 ? Source[Source.Count - 1] as DataRowView : null;
+                DataRowView row = bound.Count > 0 ? bound[bound.Count - 1] as DataRowView : null;
                 return row != null && row.IsNew ? row : null;
             }
         }
@@ -56,11 +51,19 @@ namespace MK_Games_Catalogue_NET
         }
 
         /// <summary>
+        /// Whether the row being added is the current row.
+        /// </summary>
+        bool AddedCurrent
+        {
+            get { return Added != null && CurrentRow != null && CurrentRow.DataBoundItem == Added; }
+        }
+
+        /// <summary>
         /// Whether the row being added is current and nothing is typed into it.
         /// </summary>
         bool AddedEmpty
         {
-            get { return Added != null && CurrentRow != null && CurrentRow.DataBoundItem == Added && !Typed(Added); }
+            get { return AddedCurrent && !Typed(Added); }
         }
 
         /// <summary>
@@ -74,13 +77,13 @@ namespace MK_Games_Catalogue_NET
                 return;
             if (Typed(added))
             {
-                Source.RaiseListChangedEvents = false;
+                bound.RaiseListChangedEvents = false;
                 added.EndEdit();
-                Source.RaiseListChangedEvents = true;
+                bound.RaiseListChangedEvents = true;
             }
-            else if (drop && Source.Current == added)
+            else if (drop && bound.Current == added)
             {
-                Source.CancelEdit();
+                bound.CancelEdit();
             }
         }
 
@@ -91,12 +94,12 @@ namespace MK_Games_Catalogue_NET
         {
             if (allow)
             {
-                Source.ResetAllowNew();
+                bound.ResetAllowNew();
                 return;
             }
-            Source.RaiseListChangedEvents = false;
-            Source.AllowNew = false;
-            Source.RaiseListChangedEvents = true;
+            bound.RaiseListChangedEvents = false;
+            bound.AllowNew = false;
+            bound.RaiseListChangedEvents = true;
         }
 
         /// <summary>
@@ -180,7 +183,7 @@ namespace MK_Games_Catalogue_NET
                 return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
             moving = true;
             toNewRow = rowIndex == NewRowIndex && (CurrentCell == null || rowIndex != CurrentCell.RowIndex);
-            bool within = CurrentCell != null && rowIndex == CurrentCell.RowIndex && Added != null && CurrentRow.DataBoundItem == Added;
+            bool within = CurrentCell != null && rowIndex == CurrentCell.RowIndex && AddedCurrent;
             if (within)
                 AllowNew(false);
             bool moved = base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);

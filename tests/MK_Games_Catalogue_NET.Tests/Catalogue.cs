@@ -90,9 +90,7 @@ namespace MK_Games_Catalogue_NET.Tests
         public DataGridView ClickCell(string grid, string column, int row)
         {
             DataGridView view = Get<DataGridView>(grid);
-            Get<TabControl>("tabControl_INFO").SelectedTab = (TabPage)view.Parent;
-            Application.DoEvents();
-            int index = view.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == column).Index;
+            int index = Show(view, column);
             Rectangle cell = view.GetCellDisplayRectangle(index, row < 0 ? view.NewRowIndex : row, false);
             MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, cell.X + 2, cell.Y + 2, 0);
             Call(view, "OnMouseDown", click);
@@ -122,10 +120,18 @@ namespace MK_Games_Catalogue_NET.Tests
         public string[] Rows(string grid, string column)
         {
             DataGridView view = Get<DataGridView>(grid);
+            int index = Show(view, column);
+            return view.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells[index].Value)).ToArray();
+        }
+
+        /// <summary>
+        /// Shows the tab of a grid, and gives the index of the grid's column bound to a field.
+        /// </summary>
+        int Show(DataGridView view, string column)
+        {
             Get<TabControl>("tabControl_INFO").SelectedTab = (TabPage)view.Parent;
             Application.DoEvents();
-            int index = view.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == column).Index;
-            return view.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => Convert.ToString(r.Cells[index].Value)).ToArray();
+            return view.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == column).Index;
         }
 
         static void Call(Control control, string method, object argument)
