@@ -129,8 +129,7 @@ namespace MK_Games_Catalogue_NET.Tests
         /// </summary>
         int Show(DataGridView view, string column)
         {
-            Get<TabControl>("tabControl_INFO").SelectedTab = (TabPage)view.Parent;
-            Application.DoEvents();
+            Tab(view.Parent.Name);
             return view.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == column).Index;
         }
 
