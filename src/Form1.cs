@@ -149,7 +149,12 @@ namespace MK_Games_Catalogue_NET
         private void button_Save_Click(object sender, EventArgs e)
         {
             // Pending edits in the bound controls must be pushed into the row before Update sees
-            // them.
+            // them. Each binding writes its control's value, as .NET's EndEdit does and Mono's does
+            // not.
+            foreach (Binding pole in graBindingSource.CurrencyManager.Bindings)
+            {
+                pole.WriteValue();
+            }
             graBindingSource.EndEdit();
             // Gra is updated first, so new parent rows are written before their child rows.
             graTableAdapter.Update(this.defaultDataSet.Gra);
@@ -215,6 +220,10 @@ namespace MK_Games_Catalogue_NET
                 {
                     if (SETT_REC.save_on_exit == true)
                     {
+                        foreach (Binding pole in graBindingSource.CurrencyManager.Bindings)
+                        {
+                            pole.WriteValue();
+                        }
                         graBindingSource.EndEdit();
                         graTableAdapter.Update(this.defaultDataSet.Gra);
                         modsTableAdapter.Update(this.defaultDataSet.Mods);
@@ -232,6 +241,10 @@ namespace MK_Games_Catalogue_NET
             {
                 if (SETT_REC.save_on_exit == true)
                 {
+                    foreach (Binding pole in graBindingSource.CurrencyManager.Bindings)
+                    {
+                        pole.WriteValue();
+                    }
                     graBindingSource.EndEdit();
                     graTableAdapter.Update(this.defaultDataSet.Gra);
                     modsTableAdapter.Update(this.defaultDataSet.Mods);
@@ -300,6 +313,15 @@ namespace MK_Games_Catalogue_NET
             int recno = graBindingSource.Position + 1;
             textBox_recno.Text = recno.ToString();
             textBox_reccnt.Text = graBindingSource.Count.ToString();
+            // With no game to show, .NET empties the bound controls; Mono's bindings leave the last
+            // game's values.
+            if (graBindingSource.Count == 0)
+            {
+                foreach (Binding pole in graBindingSource.CurrencyManager.Bindings)
+                {
+                    TypeDescriptor.GetProperties(pole.Control)[pole.PropertyName].SetValue(pole.Control, null);
+                }
+            }
         }
 
         private void Start_AU()

@@ -60,20 +60,22 @@ namespace MK_Games_Catalogue_NET.Tests
         }
 
         /// <summary>
-        /// Types into a field and leaves it, which writes the value to the bound row.
+        /// Types into a field, which keeps the focus as after typing.
         /// </summary>
         public void Type(string control, string text)
         {
             Control c = Get<Control>(control);
+            c.Focus();
             c.Text = text;
-            c.DataBindings[0].WriteValue();
+            Application.DoEvents();
         }
 
         public void Tick(string checkBox)
         {
             CheckBox c = Get<CheckBox>(checkBox);
+            c.Focus();
             c.Checked = true;
-            c.DataBindings[0].WriteValue();
+            Application.DoEvents();
         }
 
         public void AddGame(string title)

@@ -112,6 +112,19 @@ namespace MK_Games_Catalogue_NET.Tests
         }
 
         [Fact]
+        public void DeleteOfTheOnlyGameEmptiesTheFields()
+        {
+            using (Catalogue app = new Catalogue())
+            {
+                app.Start();
+                app.AddGame("A");
+                app.Click("button_Del");
+                Assert.Equal("0 z 0", app.Counter);
+                Assert.Equal("", app.Get<System.Windows.Forms.TextBox>("textBox_Title").Text);
+            }
+        }
+
+        [Fact]
         public void ClearedCodesStayClearedAfterSave()
         {
             using (Catalogue app = new Catalogue())
@@ -120,10 +133,11 @@ namespace MK_Games_Catalogue_NET.Tests
                 app.Click("button_New");
                 app.Type("textBox_Kody", "IDDQD");
                 app.Click("button_Save");
+                Assert.Equal(1, Sql.Count(app.Home, "SELECT COUNT(*) FROM Gra WHERE Kody <> ''"));
                 app.Tab("tabPage_Kody");
                 app.Click("button_K_Clear");
-                app.Get<System.Windows.Forms.TextBox>("textBox_Kody").DataBindings[0].WriteValue();
                 app.Click("button_Save");
+                Assert.Equal(0, Sql.Count(app.Home, "SELECT COUNT(*) FROM Gra WHERE Kody <> ''"));
                 app.Start();
                 Assert.Equal("", app.Get<System.Windows.Forms.TextBox>("textBox_Kody").Text);
             }

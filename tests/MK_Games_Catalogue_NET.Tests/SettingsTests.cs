@@ -35,13 +35,15 @@ namespace MK_Games_Catalogue_NET.Tests
             using (Catalogue app = new Catalogue())
             {
                 app.Start();
-                app.AddGame("Stary tytuł");
                 SETT_REC.save_on_exit = true;
-                app.Type("textBox_Title", "Nowy tytuł");
+                app.Click("button_New");
+                app.Type("textBox_Title", "Fallout");
+                app.Type("textBox_Publisher", "Interplay");
                 app.Menu("Plik", "Koniec");
                 Assert.False(app.Form.Visible);
                 app.Start();
-                Assert.Equal("Nowy tytuł", app.Get<TextBox>("textBox_Title").Text);
+                Assert.Equal("Fallout", app.Get<TextBox>("textBox_Title").Text);
+                Assert.Equal("Interplay", app.Get<TextBox>("textBox_Publisher").Text);
             }
         }
 
