@@ -131,10 +131,10 @@ namespace MK_Games_Catalogue_NET.Tests
             {
                 app.Start();
                 app.Click("button_New");
+                app.Tab("tabPage_Kody");
                 app.Type("textBox_Kody", "IDDQD");
                 app.Click("button_Save");
                 Assert.Equal(1, Sql.Count(app.Home, "SELECT COUNT(*) FROM Gra WHERE Kody <> ''"));
-                app.Tab("tabPage_Kody");
                 app.Click("button_K_Clear");
                 app.Click("button_Save");
                 Assert.Equal(0, Sql.Count(app.Home, "SELECT COUNT(*) FROM Gra WHERE Kody <> ''"));
