@@ -149,12 +149,8 @@ namespace MK_Games_Catalogue_NET
         private void button_Save_Click(object sender, EventArgs e)
         {
             // Pending edits in the bound controls must be pushed into the row before Update sees
-            // them. Each binding writes its control's value, as .NET's EndEdit does and Mono's does
-            // not.
-            foreach (Binding pole in graBindingSource.CurrencyManager.Bindings)
-            {
-                pole.WriteValue();
-            }
+            // them.
+            ZapiszPola();
             graBindingSource.EndEdit();
             // Gra is updated first, so new parent rows are written before their child rows.
             graTableAdapter.Update(this.defaultDataSet.Gra);
@@ -220,10 +216,7 @@ namespace MK_Games_Catalogue_NET
                 {
                     if (SETT_REC.save_on_exit == true)
                     {
-                        foreach (Binding pole in graBindingSource.CurrencyManager.Bindings)
-                        {
-                            pole.WriteValue();
-                        }
+                        ZapiszPola();
                         graBindingSource.EndEdit();
                         graTableAdapter.Update(this.defaultDataSet.Gra);
                         modsTableAdapter.Update(this.defaultDataSet.Mods);
@@ -241,10 +234,7 @@ namespace MK_Games_Catalogue_NET
             {
                 if (SETT_REC.save_on_exit == true)
                 {
-                    foreach (Binding pole in graBindingSource.CurrencyManager.Bindings)
-                    {
-                        pole.WriteValue();
-                    }
+                    ZapiszPola();
                     graBindingSource.EndEdit();
                     graTableAdapter.Update(this.defaultDataSet.Gra);
                     modsTableAdapter.Update(this.defaultDataSet.Mods);
@@ -304,6 +294,18 @@ namespace MK_Games_Catalogue_NET
                 this.dodatkiTableAdapter.Fill(this.defaultDataSet.Dodatki);
                 graBindingSource.MoveFirst();
                 LiczRec();
+            }
+        }
+
+        /// <summary>
+        /// Each binding writes its control's value into the current game, as .NET's EndEdit does and
+        /// Mono's does not.
+        /// </summary>
+        private void ZapiszPola()
+        {
+            foreach (Binding pole in graBindingSource.CurrencyManager.Bindings)
+            {
+                pole.WriteValue();
             }
         }
 
