@@ -275,6 +275,7 @@ namespace MK_Games_Catalogue_NET
             DialogResult result = dialog.ShowDialog(this);
             if (result == DialogResult.OK)
             {
+                db_path = dialog.SelectedPath;
                 cur_db_path = dialog.SelectedPath + "\\MKGC.sdf";
                 if (CheckDBExist(cur_db_path) == 0)
                 {
@@ -558,7 +559,7 @@ namespace MK_Games_Catalogue_NET
             }
 
             else
-            if(document.Url.ToString().Contains(ctrl_uri))
+            if(ctrl_uri != null && document.Url.ToString().Contains(ctrl_uri))
             {
                 foreach (HtmlElement divElement in document.GetElementsByTagName("DIV"))
                 {
@@ -607,7 +608,7 @@ namespace MK_Games_Catalogue_NET
                         s = divElement.OuterHtml.Substring(p, q - p);
                         comboBox_Genre.Text = s;
                         p = divElement.OuterHtml.IndexOf("</B> )", q) + 6;
-                        q = divElement.OuterHtml.IndexOf("A", p) - 1;
+                        q = divElement.OuterHtml.IndexOf("<A", p);
                         s = divElement.OuterHtml.Substring(p, q - p);
                         richTextBox_Desc.Text = s;
                         if (divElement.OuterHtml.Contains("class=dt1"))
@@ -650,7 +651,7 @@ namespace MK_Games_Catalogue_NET
             }
 
             else
-            if (document.Url.ToString().Contains(ctrl2_uri))
+            if (ctrl2_uri != null && document.Url.ToString().Contains(ctrl2_uri))
             {
                 foreach (HtmlElement aElement in document.GetElementsByTagName("A"))
                 {
