@@ -166,6 +166,7 @@ namespace MK_Games_Catalogue_NET
 
         private void button_Del_Click(object sender, EventArgs e)
         {
+            if (graBindingSource.Position < 0) return;
             // Iterates backwards because RemoveAt shifts the later indexes down. Child rows are
             // removed before the parent row.
             for (int del_pos = gra2MOdsBindingSource.List.Count - 1; del_pos >= 0; del_pos--)
@@ -415,7 +416,7 @@ namespace MK_Games_Catalogue_NET
             ofd.Filter = "Image Files(*.BMP;*.JPG;*.JPEG)|*.BMP;*.JPG;*.JPEG";
             ofd.FilterIndex = 1;
             DialogResult result = ofd.ShowDialog(this);
-            if (result == DialogResult.OK)
+            if (result == DialogResult.OK && graBindingSource.Position >= 0)
 	        {
                 // Indexes the table by binding position, so table order must match the binding
                 // order. Only the path is stored; the file is not copied.
@@ -435,6 +436,7 @@ namespace MK_Games_Catalogue_NET
         private void button_DelImg_Click(object sender, EventArgs e)
         {
             int pos = graBindingSource.Position;
+            if (pos < 0) return;
             this.defaultDataSet.Gra[pos].PicPath = "";
             graTableAdapter.Update(this.defaultDataSet.Gra);
             modsTableAdapter.Update(this.defaultDataSet.Mods);

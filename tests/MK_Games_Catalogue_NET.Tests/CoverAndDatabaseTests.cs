@@ -12,11 +12,15 @@ namespace MK_Games_Catalogue_NET.Tests
             using (Catalogue app = new Catalogue())
             {
                 app.Start();
+                string cover = Path.Combine(app.Dir, "okladka.jpg");
+                new System.Drawing.Bitmap(8, 8).Save(cover, System.Drawing.Imaging.ImageFormat.Jpeg);
+                // With no game, there is none to give the cover to or take it from.
+                Catalogue.Dialog(() => app.Click("button_LoadImg"), f => Catalogue.ChooseFile(f, cover));
+                app.Click("button_DelImg");
+                Assert.Equal("0 z 0", app.Counter);
                 app.AddGame("Pierwsza");
                 app.AddGame("Druga");
                 app.Click("button_Last");
-                string cover = Path.Combine(app.Dir, "okladka.jpg");
-                new System.Drawing.Bitmap(8, 8).Save(cover, System.Drawing.Imaging.ImageFormat.Jpeg);
                 Catalogue.Dialog(() => app.Click("button_LoadImg"), f => Catalogue.ChooseFile(f, cover));
                 Assert.Equal(cover, app.Get<PictureBox>("pictureBox_Image").ImageLocation);
                 app.Start();

@@ -121,6 +121,9 @@ namespace MK_Games_Catalogue_NET.Tests
                 app.Click("button_Del");
                 Assert.Equal("0 z 0", app.Counter);
                 Assert.Equal("", app.Get<System.Windows.Forms.TextBox>("textBox_Title").Text);
+                // With no game left, Usuń has nothing to delete.
+                app.Click("button_Del");
+                Assert.Equal("0 z 0", app.Counter);
             }
         }
 
