@@ -22,8 +22,7 @@ namespace MK_Games_Catalogue_NET
 
         private void Form1_Load(object sender, EventArgs e)
         {
-            string myDocuments = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
-            db_path = myDocuments;
+            db_path = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
             db_path += "\\MKGamesCatalogue\\";
             cur_db_path = db_path + "MKGC.sdf";
             // Settings must be loaded before Start_AU, which reads enabled_au.
@@ -333,11 +332,10 @@ namespace MK_Games_Catalogue_NET
             // Other Win32 error codes and any other exceptions are not handled here.
             if (SETT_REC.enabled_au == true)
             {
-                string location = System.Environment.CurrentDirectory;
                 System.Diagnostics.Process proc = new System.Diagnostics.Process();
                 try
                 {
-                    proc.StartInfo.FileName = location + "\\MK_AUTOUPDATE.exe";
+                    proc.StartInfo.FileName = System.Environment.CurrentDirectory + "\\MK_AUTOUPDATE.exe";
                     proc.Start();
                 }
                 catch (System.ComponentModel.Win32Exception ex)
@@ -550,9 +548,8 @@ namespace MK_Games_Catalogue_NET
                 // followed.
                 if (aElement.OuterHtml.Contains(textBox_Title.Text))
                     {
-                        string s_uri = aElement.GetAttribute("href");
                         // Saved so the next load can be told apart by its URL.
-                        ctrl_uri = s_uri;
+                        ctrl_uri = aElement.GetAttribute("href");
                         aElement.InvokeMember("Click");
                         http_stage = 3;
                         break;
@@ -641,10 +638,9 @@ namespace MK_Games_Catalogue_NET
                 {
                     if (aElement.OuterHtml.Contains("class=sup-link"))
                     {
-                        string s_uri = aElement.GetAttribute("href");
                         // Saved so the details page can be told apart from the game page on the
                         // next load.
-                        ctrl2_uri = s_uri;
+                        ctrl2_uri = aElement.GetAttribute("href");
                         aElement.InvokeMember("Click");
                         http_stage = 4;
                         break;
